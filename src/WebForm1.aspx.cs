@@ -14,8 +14,7 @@ namespace ajaxoylama
                 // AVG yields DBNull when the table has no rows. Convert.ToInt32 rounds half to
                 // even, so an average of 2.5 shows 2 and 3.5 shows 4.
                 Rating1.CurrentRating = dt.Rows[0]["oyortalamasi"] == DBNull.Value ? 0 : Convert.ToInt32(dt.Rows[0]["oyortalamasi"]);
-                int tersecevir = dt.Rows[0]["oyortalamasi"] == DBNull.Value ? 0 : Convert.ToInt32(dt.Rows[0]["oyortalamasi"]);
-                oydurumu.Text = String.Format("{0} kişi oy kullandı. Ortalama Oy {1}", dt.Rows[0]["oysayisi"], tersecevir);
+                oydurumu.Text = String.Format("{0} kişi oy kullandı. Ortalama Oy {1}", dt.Rows[0]["oysayisi"], Rating1.CurrentRating);
             }
         }
 
