@@ -37,7 +37,6 @@ namespace ajaxoylama
         {
             using (OleDbConnection connection = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0; DATA Source=" + Server.MapPath("App_Data/oylama.accdb")))
             using (OleDbCommand command = new OleDbCommand("INSERT INTO oylar(oy) VALUES(@oy)"))
-            using (OleDbDataAdapter sda = new OleDbDataAdapter())
             {
                 command.CommandType = CommandType.Text;
                 // OLE DB binds parameters by position, not by name, so the order they are added
